@@ -131,7 +131,9 @@ namespace GeneXus.Http
             if (f.FieldType == typeof(string)) f.SetValue(this, v);
             else if (f.FieldType == typeof(bool)) f.SetValue(this, StringUtil.StrToBool(v));
             else if (f.FieldType == typeof(DateTime)) f.SetValue(this, context.localUtil.CToT(v));
-            else f.SetValue(this, Convert.ChangeType(n == decimal.MinValue ? 0 : n, f.FieldType, CultureInfo.InvariantCulture));
+            else
+               try { f.SetValue(this, Convert.ChangeType(n, f.FieldType, CultureInfo.InvariantCulture)); }
+               catch (OverflowException) { f.SetValue(this, Convert.ChangeType(0, f.FieldType)); }
          }
          GetType().GetMethod(Regex.Match(meta, "handler:'(\\w+)'").Groups[1].Value).Invoke(this, null);
          var sb = new StringBuilder("{\"values\":{");

@@ -12,18 +12,19 @@
     return !e ? "" : e.type === "checkbox" ? (e.checked ? "true" : "") : e.value;
   }
 
-  /* Sets a field and its default, so that Cancel (reset) goes back to what the page last showed. */
-  function put(name, value) {
+  /* Sets a field; on a load also its default, so that Cancel (reset) goes back to the record as loaded. */
+  function put(name, value, load) {
     var e = el(name), z = /^Z\d+(\w+)$/.exec(name), c = z ? el(z[1].toUpperCase()) : e;
     if (!e) return;
     if (c && c.getAttribute("inputmode") === "decimal") value = value.replace(".", ",");
-    if (e.type === "checkbox") e.checked = e.defaultChecked = value === "true";
-    else e.value = e.defaultValue = value;
+    if (e.type === "checkbox") { e.checked = value === "true"; if (load) e.defaultChecked = e.checked; }
+    else { e.value = value; if (load) e.defaultValue = value; }
   }
 
-  function answer(a) {
-    Object.keys(a.values).forEach(function (k) { put(k, a.values[k]); });
-    Object.keys(a.hidden).forEach(function (k) { put(k, a.hidden[k]); });
+  function answer(a, load) {
+    Object.keys(a.values).forEach(function (k) { put(k, a.values[k], load); });
+    Object.keys(a.hidden).forEach(function (k) { put(k, a.hidden[k], load); });
+    if (load) put("PCPOLIZANDID", get("PCPOLIZANDID"), load);
     a.props.forEach(function (p) {
       var b = document.getElementById(p[0]);
       if (b && p[1] === "Enabled") b.disabled = p[2].trim() === "0";
@@ -38,16 +39,16 @@
     });
   }
 
-  function gxEvent(evt, fields) {
+  function gxEvent(evt, fields, load) {
     var body = new URLSearchParams();
     body.append("_EventName", evt);
     fields.concat(checks).forEach(function (f) { body.append(f, get(f)); });
     fetch("pcpolizand.aspx?gxajaxEvt", { method: "POST", body: body })
-      .then(function (r) { return r.json(); }).then(answer);
+      .then(function (r) { return r.json(); }).then(function (a) { answer(a, load); });
   }
 
   el("PCPOLIZANDID").addEventListener("change", function () {
-    gxEvent("VALID_PCPOLIZANDID", ["PCPOLIZANDID", "vMODE"]);
+    gxEvent("VALID_PCPOLIZANDID", ["PCPOLIZANDID", "vMODE"], true);
   });
   el("NDPOLIZAPARTICIPACION").addEventListener("change", function () {
     gxEvent("VALID_NDPOLIZAPARTICIPACION", ["NDPLANPAGOVIGENCIADESDE", "NDPOLIZAPARTICIPACION", "NDESTADO"]);
