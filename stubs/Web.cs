@@ -125,14 +125,13 @@ namespace GeneXus.Http
          {
             FieldInfo f = GetType().GetField(m.Groups[1].Value, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             string v = cgiGet(m.Groups[2].Value);
-            decimal n = context.localUtil.CToN(v, ",", ".");
             if (f == null)
                continue;
             if (f.FieldType == typeof(string)) f.SetValue(this, v);
             else if (f.FieldType == typeof(bool)) f.SetValue(this, StringUtil.StrToBool(v));
             else if (f.FieldType == typeof(DateTime)) f.SetValue(this, context.localUtil.CToT(v));
             else
-               try { f.SetValue(this, Convert.ChangeType(n, f.FieldType, CultureInfo.InvariantCulture)); }
+               try { f.SetValue(this, Convert.ChangeType(context.localUtil.CToN(v, ",", "."), f.FieldType, CultureInfo.InvariantCulture)); }
                catch (OverflowException) { f.SetValue(this, Convert.ChangeType(0, f.FieldType)); }
          }
          GetType().GetMethod(Regex.Match(meta, "handler:'(\\w+)'").Groups[1].Value).Invoke(this, null);
