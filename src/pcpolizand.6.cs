@@ -70,6 +70,7 @@ namespace GeneXus.Programs {
       protected void Draw( )
       {
          context.WriteHtmlTextNl( "<div id=\""+divTablemain_Internalname+"\"><h1 id=\""+lblTitle_Internalname+"\">"+Form.Caption+"</h1>") ;
+         context.WriteHtmlTextNl( "<button type=\"submit\" name=\"_EventName\" value=\"EENTER.\" hidden"+(bttBtn_enter_Enabled == 0 ? " disabled" : "")+"></button>") ;
          GxWebStd.gx_button_ctrl( context, bttBtn_first_Internalname, "First", "EFIRST.", bttBtn_first_Visible, 1) ;
          GxWebStd.gx_button_ctrl( context, bttBtn_previous_Internalname, "Previous", "EPREVIOUS.", bttBtn_previous_Visible, 1) ;
          GxWebStd.gx_button_ctrl( context, bttBtn_next_Internalname, "Next", "ENEXT.", bttBtn_next_Visible, 1) ;

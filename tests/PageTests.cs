@@ -16,6 +16,8 @@ public class PageTests
       foreach (string b in new[] { "FIRST", "PREVIOUS", "NEXT", "LAST", "SELECT", "ENTER", "DELETE" })
          Assert.Contains("<button id=\"BTN_" + b + "\" type=\"submit\" name=\"_EventName\" value=\"E" + b + ".\"", html);
       Assert.Contains("<button id=\"BTN_CANCEL\" type=\"reset\"", html);
+      // The Enter key in a field posts the form's first submit button.
+      Assert.Equal("EENTER.", Regex.Match(html, "type=\"submit\" name=\"_EventName\" value=\"(\\w+\\.)\"").Groups[1].Value);
       Assert.Contains("id=\"gxErrorViewer\"", html);
       Assert.Equal("INS", Site.Value(html, "Mode"));
    }

@@ -50,6 +50,10 @@
   el("PCPOLIZANDID").addEventListener("change", function () {
     gxEvent("VALID_PCPOLIZANDID", ["PCPOLIZANDID", "vMODE"], true);
   });
+  /* Enter in the key field loads the record (through its change) instead of confirming the form. */
+  el("PCPOLIZANDID").addEventListener("keydown", function (e) {
+    if (e.key === "Enter") { e.preventDefault(); this.blur(); }
+  });
   el("NDPOLIZAPARTICIPACION").addEventListener("change", function () {
     gxEvent("VALID_NDPOLIZAPARTICIPACION", ["NDPLANPAGOVIGENCIADESDE", "NDPOLIZAPARTICIPACION", "NDESTADO"]);
   });
