@@ -33,7 +33,7 @@ namespace GeneXus.Programs
          Form.Headerrawhtml = "";
          Form.Background = "";
          Form.Textcolor = 0;
-         Form.Backcolor = (int)(0xFFFFFF) ;
+         Form.Backcolor = 0xFFFFFF ;
          Form.Caption = "PCPoliza ND";
          bttBtn_delete_Enabled = 1;
          bttBtn_delete_Visible = 1;
@@ -170,7 +170,7 @@ namespace GeneXus.Programs
       protected void AfterKeyLoadScreen( )
       {
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          getEqualNoModal( ) ;
          GX_FocusControl = edtNDSesion_Internalname;
          AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
@@ -212,15 +212,15 @@ namespace GeneXus.Programs
          A159NDPolizaReaseguroFacultativo = StringUtil.StrToBool( StringUtil.BoolToStr( A159NDPolizaReaseguroFacultativo));
          n159NDPolizaReaseguroFacultativo = false;
          AssignAttri("", false, "A63NDSesion", A63NDSesion);
-         AssignAttri("", false, "A64NDPlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A64NDPlanPagoId), 10, 0, ".", "")));
+         AssignAttri("", false, "A64NDPlanPagoId", StringUtil.LTrim( StringUtil.NToC( A64NDPlanPagoId, 10, 0, ".", "")));
          AssignAttri("", false, "A65NDPlanPagoDocumentadoFolio", A65NDPlanPagoDocumentadoFolio);
-         AssignAttri("", false, "A68NDPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(A68NDPlanPagoCuotas), 4, 0, ".", "")));
+         AssignAttri("", false, "A68NDPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( A68NDPlanPagoCuotas, 4, 0, ".", "")));
          AssignAttri("", false, "A70NDPlanPagoMonto", StringUtil.LTrim( StringUtil.NToC( A70NDPlanPagoMonto, 15, 2, ".", "")));
          AssignAttri("", false, "A72NDConsultaFechaHora", context.localUtil.TToC( A72NDConsultaFechaHora, 10, 8, 0, 3, "/", ":", " "));
-         AssignAttri("", false, "A73NDCorredorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A73NDCorredorId), 10, 0, ".", "")));
-         AssignAttri("", false, "A80NDPlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(A80NDPlanPagoCantidadCuotas), 4, 0, ".", "")));
+         AssignAttri("", false, "A73NDCorredorId", StringUtil.LTrim( StringUtil.NToC( A73NDCorredorId, 10, 0, ".", "")));
+         AssignAttri("", false, "A80NDPlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( A80NDPlanPagoCantidadCuotas, 4, 0, ".", "")));
          AssignAttri("", false, "A81NDPlanPagoFecha", context.localUtil.Format(A81NDPlanPagoFecha, "99/99/99"));
-         AssignAttri("", false, "A82NDPlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(A82NDPlanPagoDiaVencimientoMes), 4, 0, ".", "")));
+         AssignAttri("", false, "A82NDPlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( A82NDPlanPagoDiaVencimientoMes, 4, 0, ".", "")));
          AssignAttri("", false, "A83NDPlanPagoPrimerVencimiento", context.localUtil.Format(A83NDPlanPagoPrimerVencimiento, "99/99/9999"));
          AssignAttri("", false, "A84NDFormaPagoPlanCodigo", A84NDFormaPagoPlanCodigo);
          AssignAttri("", false, "A85NDFormaPagoPlanDescripcion", A85NDFormaPagoPlanDescripcion);
@@ -236,27 +236,27 @@ namespace GeneXus.Programs
          AssignAttri("", false, "A95NDContratanteCodIdentificador", A95NDContratanteCodIdentificador);
          AssignAttri("", false, "A69NDContratanteNombreCompleto", A69NDContratanteNombreCompleto);
          AssignAttri("", false, "A66NDPolizaNumero", A66NDPolizaNumero);
-         AssignAttri("", false, "A67NDPolizaEndosoNumeros", StringUtil.LTrim( StringUtil.NToC( (decimal)(A67NDPolizaEndosoNumeros), 4, 0, ".", "")));
+         AssignAttri("", false, "A67NDPolizaEndosoNumeros", StringUtil.LTrim( StringUtil.NToC( A67NDPolizaEndosoNumeros, 4, 0, ".", "")));
          AssignAttri("", false, "A97NDPlanPagoMontoCLP", StringUtil.LTrim( StringUtil.NToC( A97NDPlanPagoMontoCLP, 15, 2, ".", "")));
          AssignAttri("", false, "A129NDPlanPagoFechaEmision", context.localUtil.Format(A129NDPlanPagoFechaEmision, "99/99/9999"));
-         AssignAttri("", false, "A130NDDeudorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A130NDDeudorId), 10, 0, ".", "")));
+         AssignAttri("", false, "A130NDDeudorId", StringUtil.LTrim( StringUtil.NToC( A130NDDeudorId, 10, 0, ".", "")));
          AssignAttri("", false, "A131NDPreguntaFacturarA", A131NDPreguntaFacturarA);
          AssignAttri("", false, "A153NDPolizaParticipacion", StringUtil.RTrim( A153NDPolizaParticipacion));
          AssignAttri("", false, "A154NDPolizaParticipacionDes", A154NDPolizaParticipacionDes);
          AssignAttri("", false, "A159NDPolizaReaseguroFacultativo", A159NDPolizaReaseguroFacultativo);
          AssignAttri("", false, "A155NDEstado", A155NDEstado);
          AssignAttri("", false, "Gx_mode", StringUtil.RTrim( Gx_mode));
-         GxWebStd.gx_hidden_field( context, "Z62PCPolizaNDId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z62PCPolizaNDId), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z62PCPolizaNDId", StringUtil.LTrim( StringUtil.NToC( Z62PCPolizaNDId, 10, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z63NDSesion", Z63NDSesion);
-         GxWebStd.gx_hidden_field( context, "Z64NDPlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z64NDPlanPagoId), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z64NDPlanPagoId", StringUtil.LTrim( StringUtil.NToC( Z64NDPlanPagoId, 10, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z65NDPlanPagoDocumentadoFolio", Z65NDPlanPagoDocumentadoFolio);
-         GxWebStd.gx_hidden_field( context, "Z68NDPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z68NDPlanPagoCuotas), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z68NDPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( Z68NDPlanPagoCuotas, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z70NDPlanPagoMonto", StringUtil.LTrim( StringUtil.NToC( Z70NDPlanPagoMonto, 15, 2, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z72NDConsultaFechaHora", context.localUtil.TToC( Z72NDConsultaFechaHora, 10, 8, 0, 3, "/", ":", " "));
-         GxWebStd.gx_hidden_field( context, "Z73NDCorredorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z73NDCorredorId), 10, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z80NDPlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z80NDPlanPagoCantidadCuotas), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z73NDCorredorId", StringUtil.LTrim( StringUtil.NToC( Z73NDCorredorId, 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z80NDPlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( Z80NDPlanPagoCantidadCuotas, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z81NDPlanPagoFecha", context.localUtil.Format(Z81NDPlanPagoFecha, "99/99/99"));
-         GxWebStd.gx_hidden_field( context, "Z82NDPlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z82NDPlanPagoDiaVencimientoMes), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z82NDPlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( Z82NDPlanPagoDiaVencimientoMes, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z83NDPlanPagoPrimerVencimiento", context.localUtil.Format(Z83NDPlanPagoPrimerVencimiento, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "Z84NDFormaPagoPlanCodigo", Z84NDFormaPagoPlanCodigo);
          GxWebStd.gx_hidden_field( context, "Z85NDFormaPagoPlanDescripcion", Z85NDFormaPagoPlanDescripcion);
@@ -272,17 +272,17 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "Z95NDContratanteCodIdentificador", Z95NDContratanteCodIdentificador);
          GxWebStd.gx_hidden_field( context, "Z69NDContratanteNombreCompleto", Z69NDContratanteNombreCompleto);
          GxWebStd.gx_hidden_field( context, "Z66NDPolizaNumero", Z66NDPolizaNumero);
-         GxWebStd.gx_hidden_field( context, "Z67NDPolizaEndosoNumeros", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z67NDPolizaEndosoNumeros), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z67NDPolizaEndosoNumeros", StringUtil.LTrim( StringUtil.NToC( Z67NDPolizaEndosoNumeros, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z97NDPlanPagoMontoCLP", StringUtil.LTrim( StringUtil.NToC( Z97NDPlanPagoMontoCLP, 15, 2, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z129NDPlanPagoFechaEmision", context.localUtil.Format(Z129NDPlanPagoFechaEmision, "99/99/9999"));
-         GxWebStd.gx_hidden_field( context, "Z130NDDeudorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z130NDDeudorId), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z130NDDeudorId", StringUtil.LTrim( StringUtil.NToC( Z130NDDeudorId, 10, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z131NDPreguntaFacturarA", StringUtil.BoolToStr( Z131NDPreguntaFacturarA));
          GxWebStd.gx_hidden_field( context, "Z153NDPolizaParticipacion", StringUtil.RTrim( Z153NDPolizaParticipacion));
          GxWebStd.gx_hidden_field( context, "Z154NDPolizaParticipacionDes", Z154NDPolizaParticipacionDes);
          GxWebStd.gx_hidden_field( context, "Z159NDPolizaReaseguroFacultativo", StringUtil.BoolToStr( Z159NDPolizaReaseguroFacultativo));
          GxWebStd.gx_hidden_field( context, "Z155NDEstado", Z155NDEstado);
-         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
-         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
+         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
          SendCloseFormHiddens( ) ;
       }
 

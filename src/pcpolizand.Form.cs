@@ -18,17 +18,17 @@ namespace GeneXus.Programs {
          /* Send hidden variables. */
          /* Send saved values. */
          send_integrity_footer_hashes( ) ;
-         GxWebStd.gx_hidden_field( context, "Z62PCPolizaNDId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z62PCPolizaNDId), 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z62PCPolizaNDId", StringUtil.LTrim( StringUtil.NToC( Z62PCPolizaNDId, 10, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z63NDSesion", Z63NDSesion);
-         GxWebStd.gx_hidden_field( context, "Z64NDPlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z64NDPlanPagoId), 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z64NDPlanPagoId", StringUtil.LTrim( StringUtil.NToC( Z64NDPlanPagoId, 10, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z65NDPlanPagoDocumentadoFolio", Z65NDPlanPagoDocumentadoFolio);
-         GxWebStd.gx_hidden_field( context, "Z68NDPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z68NDPlanPagoCuotas), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z68NDPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( Z68NDPlanPagoCuotas, 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z70NDPlanPagoMonto", StringUtil.LTrim( StringUtil.NToC( Z70NDPlanPagoMonto, 15, 2, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z72NDConsultaFechaHora", context.localUtil.TToC( Z72NDConsultaFechaHora, 10, 8, 0, 0, "/", ":", " "));
-         GxWebStd.gx_hidden_field( context, "Z73NDCorredorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z73NDCorredorId), 10, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "Z80NDPlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z80NDPlanPagoCantidadCuotas), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z73NDCorredorId", StringUtil.LTrim( StringUtil.NToC( Z73NDCorredorId, 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z80NDPlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( Z80NDPlanPagoCantidadCuotas, 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z81NDPlanPagoFecha", context.localUtil.DToC( Z81NDPlanPagoFecha, 0, "/"));
-         GxWebStd.gx_hidden_field( context, "Z82NDPlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z82NDPlanPagoDiaVencimientoMes), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z82NDPlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( Z82NDPlanPagoDiaVencimientoMes, 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z83NDPlanPagoPrimerVencimiento", context.localUtil.DToC( Z83NDPlanPagoPrimerVencimiento, 0, "/"));
          GxWebStd.gx_hidden_field( context, "Z84NDFormaPagoPlanCodigo", Z84NDFormaPagoPlanCodigo);
          GxWebStd.gx_hidden_field( context, "Z85NDFormaPagoPlanDescripcion", Z85NDFormaPagoPlanDescripcion);
@@ -44,16 +44,16 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z95NDContratanteCodIdentificador", Z95NDContratanteCodIdentificador);
          GxWebStd.gx_hidden_field( context, "Z69NDContratanteNombreCompleto", Z69NDContratanteNombreCompleto);
          GxWebStd.gx_hidden_field( context, "Z66NDPolizaNumero", Z66NDPolizaNumero);
-         GxWebStd.gx_hidden_field( context, "Z67NDPolizaEndosoNumeros", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z67NDPolizaEndosoNumeros), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z67NDPolizaEndosoNumeros", StringUtil.LTrim( StringUtil.NToC( Z67NDPolizaEndosoNumeros, 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z97NDPlanPagoMontoCLP", StringUtil.LTrim( StringUtil.NToC( Z97NDPlanPagoMontoCLP, 15, 2, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z129NDPlanPagoFechaEmision", context.localUtil.DToC( Z129NDPlanPagoFechaEmision, 0, "/"));
-         GxWebStd.gx_hidden_field( context, "Z130NDDeudorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z130NDDeudorId), 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z130NDDeudorId", StringUtil.LTrim( StringUtil.NToC( Z130NDDeudorId, 10, 0, ",", "")));
          GxWebStd.gx_boolean_hidden_field( context, "Z131NDPreguntaFacturarA", Z131NDPreguntaFacturarA);
          GxWebStd.gx_hidden_field( context, "Z153NDPolizaParticipacion", StringUtil.RTrim( Z153NDPolizaParticipacion));
          GxWebStd.gx_hidden_field( context, "Z154NDPolizaParticipacionDes", Z154NDPolizaParticipacionDes);
          GxWebStd.gx_boolean_hidden_field( context, "Z159NDPolizaReaseguroFacultativo", Z159NDPolizaReaseguroFacultativo);
-         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( IsConfirmed, 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( IsModified, 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
       }
 
@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
          n63NDSesion = (String.IsNullOrEmpty(StringUtil.RTrim( A63NDSesion)) ? true : false);
          A64NDPlanPagoId = 0;
          n64NDPlanPagoId = false;
-         AssignAttri("", false, "A64NDPlanPagoId", StringUtil.LTrimStr( (decimal)(A64NDPlanPagoId), 10, 0));
+         AssignAttri("", false, "A64NDPlanPagoId", StringUtil.LTrimStr( A64NDPlanPagoId, 10, 0));
          n64NDPlanPagoId = ((0==A64NDPlanPagoId) ? true : false);
          A65NDPlanPagoDocumentadoFolio = "";
          n65NDPlanPagoDocumentadoFolio = false;
@@ -142,23 +142,23 @@ namespace GeneXus.Programs {
          n65NDPlanPagoDocumentadoFolio = (String.IsNullOrEmpty(StringUtil.RTrim( A65NDPlanPagoDocumentadoFolio)) ? true : false);
          A68NDPlanPagoCuotas = 0;
          n68NDPlanPagoCuotas = false;
-         AssignAttri("", false, "A68NDPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A68NDPlanPagoCuotas), 4, 0));
+         AssignAttri("", false, "A68NDPlanPagoCuotas", StringUtil.LTrimStr( A68NDPlanPagoCuotas, 4, 0));
          n68NDPlanPagoCuotas = ((0==A68NDPlanPagoCuotas) ? true : false);
          A70NDPlanPagoMonto = 0;
          n70NDPlanPagoMonto = false;
          AssignAttri("", false, "A70NDPlanPagoMonto", StringUtil.LTrimStr( A70NDPlanPagoMonto, 15, 2));
-         n70NDPlanPagoMonto = (Convert.ToDecimal(0)==A70NDPlanPagoMonto ? true : false);
-         A72NDConsultaFechaHora = (DateTime)(DateTime.MinValue);
+         n70NDPlanPagoMonto = (0==A70NDPlanPagoMonto ? true : false);
+         A72NDConsultaFechaHora = DateTime.MinValue;
          n72NDConsultaFechaHora = false;
          AssignAttri("", false, "A72NDConsultaFechaHora", context.localUtil.TToC( A72NDConsultaFechaHora, 10, 5, 0, 3, "/", ":", " "));
          n72NDConsultaFechaHora = ((DateTime.MinValue==A72NDConsultaFechaHora) ? true : false);
          A73NDCorredorId = 0;
          n73NDCorredorId = false;
-         AssignAttri("", false, "A73NDCorredorId", StringUtil.LTrimStr( (decimal)(A73NDCorredorId), 10, 0));
+         AssignAttri("", false, "A73NDCorredorId", StringUtil.LTrimStr( A73NDCorredorId, 10, 0));
          n73NDCorredorId = ((0==A73NDCorredorId) ? true : false);
          A80NDPlanPagoCantidadCuotas = 0;
          n80NDPlanPagoCantidadCuotas = false;
-         AssignAttri("", false, "A80NDPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A80NDPlanPagoCantidadCuotas), 4, 0));
+         AssignAttri("", false, "A80NDPlanPagoCantidadCuotas", StringUtil.LTrimStr( A80NDPlanPagoCantidadCuotas, 4, 0));
          n80NDPlanPagoCantidadCuotas = ((0==A80NDPlanPagoCantidadCuotas) ? true : false);
          A81NDPlanPagoFecha = DateTime.MinValue;
          n81NDPlanPagoFecha = false;
@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
          n81NDPlanPagoFecha = ((DateTime.MinValue==A81NDPlanPagoFecha) ? true : false);
          A82NDPlanPagoDiaVencimientoMes = 0;
          n82NDPlanPagoDiaVencimientoMes = false;
-         AssignAttri("", false, "A82NDPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A82NDPlanPagoDiaVencimientoMes), 4, 0));
+         AssignAttri("", false, "A82NDPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A82NDPlanPagoDiaVencimientoMes, 4, 0));
          n82NDPlanPagoDiaVencimientoMes = ((0==A82NDPlanPagoDiaVencimientoMes) ? true : false);
          A83NDPlanPagoPrimerVencimiento = DateTime.MinValue;
          n83NDPlanPagoPrimerVencimiento = false;
@@ -183,15 +183,15 @@ namespace GeneXus.Programs {
          A86NDPlanPagoTasaInteres = 0;
          n86NDPlanPagoTasaInteres = false;
          AssignAttri("", false, "A86NDPlanPagoTasaInteres", StringUtil.LTrimStr( A86NDPlanPagoTasaInteres, 5, 2));
-         n86NDPlanPagoTasaInteres = (Convert.ToDecimal(0)==A86NDPlanPagoTasaInteres ? true : false);
+         n86NDPlanPagoTasaInteres = (0==A86NDPlanPagoTasaInteres ? true : false);
          A87NDPlanPagoInteresTotal = 0;
          n87NDPlanPagoInteresTotal = false;
          AssignAttri("", false, "A87NDPlanPagoInteresTotal", StringUtil.LTrimStr( A87NDPlanPagoInteresTotal, 15, 2));
-         n87NDPlanPagoInteresTotal = (Convert.ToDecimal(0)==A87NDPlanPagoInteresTotal ? true : false);
+         n87NDPlanPagoInteresTotal = (0==A87NDPlanPagoInteresTotal ? true : false);
          A88NDPlanPagoMontoFinal = 0;
          n88NDPlanPagoMontoFinal = false;
          AssignAttri("", false, "A88NDPlanPagoMontoFinal", StringUtil.LTrimStr( A88NDPlanPagoMontoFinal, 15, 2));
-         n88NDPlanPagoMontoFinal = (Convert.ToDecimal(0)==A88NDPlanPagoMontoFinal ? true : false);
+         n88NDPlanPagoMontoFinal = (0==A88NDPlanPagoMontoFinal ? true : false);
          A89NDMonedaPlanPagoCodigo = "";
          n89NDMonedaPlanPagoCodigo = false;
          AssignAttri("", false, "A89NDMonedaPlanPagoCodigo", A89NDMonedaPlanPagoCodigo);
@@ -230,19 +230,19 @@ namespace GeneXus.Programs {
          n66NDPolizaNumero = (String.IsNullOrEmpty(StringUtil.RTrim( A66NDPolizaNumero)) ? true : false);
          A67NDPolizaEndosoNumeros = 0;
          n67NDPolizaEndosoNumeros = false;
-         AssignAttri("", false, "A67NDPolizaEndosoNumeros", StringUtil.LTrimStr( (decimal)(A67NDPolizaEndosoNumeros), 4, 0));
+         AssignAttri("", false, "A67NDPolizaEndosoNumeros", StringUtil.LTrimStr( A67NDPolizaEndosoNumeros, 4, 0));
          n67NDPolizaEndosoNumeros = ((0==A67NDPolizaEndosoNumeros) ? true : false);
          A97NDPlanPagoMontoCLP = 0;
          n97NDPlanPagoMontoCLP = false;
          AssignAttri("", false, "A97NDPlanPagoMontoCLP", StringUtil.LTrimStr( A97NDPlanPagoMontoCLP, 15, 2));
-         n97NDPlanPagoMontoCLP = (Convert.ToDecimal(0)==A97NDPlanPagoMontoCLP ? true : false);
+         n97NDPlanPagoMontoCLP = (0==A97NDPlanPagoMontoCLP ? true : false);
          A129NDPlanPagoFechaEmision = DateTime.MinValue;
          n129NDPlanPagoFechaEmision = false;
          AssignAttri("", false, "A129NDPlanPagoFechaEmision", context.localUtil.Format(A129NDPlanPagoFechaEmision, "99/99/9999"));
          n129NDPlanPagoFechaEmision = ((DateTime.MinValue==A129NDPlanPagoFechaEmision) ? true : false);
          A130NDDeudorId = 0;
          n130NDDeudorId = false;
-         AssignAttri("", false, "A130NDDeudorId", StringUtil.LTrimStr( (decimal)(A130NDDeudorId), 10, 0));
+         AssignAttri("", false, "A130NDDeudorId", StringUtil.LTrimStr( A130NDDeudorId, 10, 0));
          n130NDDeudorId = ((0==A130NDDeudorId) ? true : false);
          A131NDPreguntaFacturarA = false;
          n131NDPreguntaFacturarA = false;
@@ -265,7 +265,7 @@ namespace GeneXus.Programs {
          Z65NDPlanPagoDocumentadoFolio = "";
          Z68NDPlanPagoCuotas = 0;
          Z70NDPlanPagoMonto = 0;
-         Z72NDConsultaFechaHora = (DateTime)(DateTime.MinValue);
+         Z72NDConsultaFechaHora = DateTime.MinValue;
          Z73NDCorredorId = 0;
          Z80NDPlanPagoCantidadCuotas = 0;
          Z81NDPlanPagoFecha = DateTime.MinValue;
@@ -298,7 +298,7 @@ namespace GeneXus.Programs {
       protected void InitAll068( )
       {
          A62PCPolizaNDId = 0;
-         AssignAttri("", false, "A62PCPolizaNDId", StringUtil.LTrimStr( (decimal)(A62PCPolizaNDId), 10, 0));
+         AssignAttri("", false, "A62PCPolizaNDId", StringUtil.LTrimStr( A62PCPolizaNDId, 10, 0));
          InitializeNonKey068( ) ;
       }
 
@@ -319,7 +319,7 @@ namespace GeneXus.Programs {
          while ( idxLst <= Form.Jscriptsrc.Count )
          {
             context.AddJavascriptSource(StringUtil.RTrim( ((String)Form.Jscriptsrc.Item(idxLst))), "?202141923594640", true, true);
-            idxLst = (int)(idxLst+1);
+            idxLst = idxLst+1;
          }
          if ( ! outputEnabled )
          {

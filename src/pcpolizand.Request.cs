@@ -77,17 +77,17 @@ namespace GeneXus.Programs {
          GxWebStd.gx_button_ctrl( context, bttBtn_last_Internalname, "Last", "ELAST.", bttBtn_last_Visible, 1) ;
          GxWebStd.gx_button_ctrl( context, bttBtn_select_Internalname, "Select", "ESELECT.", bttBtn_select_Visible, 1) ;
          context.WriteHtmlTextNl( "<fieldset"+(IsDsp( ) ? " disabled" : "")+">") ;
-         GxWebStd.gx_label_edit( context, edtPCPolizaNDId_Internalname, "PCPoliza NDId", context.localUtil.Format( (decimal)(A62PCPolizaNDId), "ZZZZZZZZZ9"), edtPCPolizaNDId_Enabled, "numeric") ;
+         GxWebStd.gx_label_edit( context, edtPCPolizaNDId_Internalname, "PCPoliza NDId", context.localUtil.Format( A62PCPolizaNDId, "ZZZZZZZZZ9"), edtPCPolizaNDId_Enabled, "numeric") ;
          GxWebStd.gx_label_edit( context, edtNDSesion_Internalname, "NDSesion", A63NDSesion, edtNDSesion_Enabled, "") ;
-         GxWebStd.gx_label_edit( context, edtNDPlanPagoId_Internalname, "NDPlan Pago Id", context.localUtil.Format( (decimal)(A64NDPlanPagoId), "ZZZZZZZZZ9"), edtNDPlanPagoId_Enabled, "numeric") ;
+         GxWebStd.gx_label_edit( context, edtNDPlanPagoId_Internalname, "NDPlan Pago Id", context.localUtil.Format( A64NDPlanPagoId, "ZZZZZZZZZ9"), edtNDPlanPagoId_Enabled, "numeric") ;
          GxWebStd.gx_label_edit( context, edtNDPlanPagoDocumentadoFolio_Internalname, "NDPlan Pago Documentado Folio", A65NDPlanPagoDocumentadoFolio, edtNDPlanPagoDocumentadoFolio_Enabled, "") ;
-         GxWebStd.gx_label_edit( context, edtNDPlanPagoCuotas_Internalname, "NDPlan Pago Cuotas", context.localUtil.Format( (decimal)(A68NDPlanPagoCuotas), "ZZZ9"), edtNDPlanPagoCuotas_Enabled, "numeric") ;
+         GxWebStd.gx_label_edit( context, edtNDPlanPagoCuotas_Internalname, "NDPlan Pago Cuotas", context.localUtil.Format( A68NDPlanPagoCuotas, "ZZZ9"), edtNDPlanPagoCuotas_Enabled, "numeric") ;
          GxWebStd.gx_label_edit( context, edtNDPlanPagoMonto_Internalname, "NDPlan Pago Monto", context.localUtil.Format( A70NDPlanPagoMonto, "ZZZ,ZZZ,ZZZ,ZZ9.99"), edtNDPlanPagoMonto_Enabled, "decimal") ;
          GxWebStd.gx_label_edit( context, edtNDConsultaFechaHora_Internalname, "NDConsulta Fecha Hora", context.localUtil.TToC( A72NDConsultaFechaHora, 10, 5, 0, 3, "/", ":", " "), edtNDConsultaFechaHora_Enabled, "") ;
-         GxWebStd.gx_label_edit( context, edtNDCorredorId_Internalname, "NDCorredor Id", context.localUtil.Format( (decimal)(A73NDCorredorId), "ZZZZZZZZZ9"), edtNDCorredorId_Enabled, "numeric") ;
-         GxWebStd.gx_label_edit( context, edtNDPlanPagoCantidadCuotas_Internalname, "NDPlan Pago Cantidad Cuotas", context.localUtil.Format( (decimal)(A80NDPlanPagoCantidadCuotas), "ZZZ9"), edtNDPlanPagoCantidadCuotas_Enabled, "numeric") ;
+         GxWebStd.gx_label_edit( context, edtNDCorredorId_Internalname, "NDCorredor Id", context.localUtil.Format( A73NDCorredorId, "ZZZZZZZZZ9"), edtNDCorredorId_Enabled, "numeric") ;
+         GxWebStd.gx_label_edit( context, edtNDPlanPagoCantidadCuotas_Internalname, "NDPlan Pago Cantidad Cuotas", context.localUtil.Format( A80NDPlanPagoCantidadCuotas, "ZZZ9"), edtNDPlanPagoCantidadCuotas_Enabled, "numeric") ;
          GxWebStd.gx_label_edit( context, edtNDPlanPagoFecha_Internalname, "NDPlan Pago Fecha", context.localUtil.Format( A81NDPlanPagoFecha, "99/99/99"), edtNDPlanPagoFecha_Enabled, "") ;
-         GxWebStd.gx_label_edit( context, edtNDPlanPagoDiaVencimientoMes_Internalname, "NDPlan Pago Dia Vencimiento Mes", context.localUtil.Format( (decimal)(A82NDPlanPagoDiaVencimientoMes), "ZZZ9"), edtNDPlanPagoDiaVencimientoMes_Enabled, "numeric") ;
+         GxWebStd.gx_label_edit( context, edtNDPlanPagoDiaVencimientoMes_Internalname, "NDPlan Pago Dia Vencimiento Mes", context.localUtil.Format( A82NDPlanPagoDiaVencimientoMes, "ZZZ9"), edtNDPlanPagoDiaVencimientoMes_Enabled, "numeric") ;
          GxWebStd.gx_label_edit( context, edtNDPlanPagoPrimerVencimiento_Internalname, "NDPlan Pago Primer Vencimiento", context.localUtil.Format( A83NDPlanPagoPrimerVencimiento, "99/99/9999"), edtNDPlanPagoPrimerVencimiento_Enabled, "") ;
          GxWebStd.gx_label_edit( context, edtNDFormaPagoPlanCodigo_Internalname, "NDForma Pago Plan Codigo", A84NDFormaPagoPlanCodigo, edtNDFormaPagoPlanCodigo_Enabled, "") ;
          GxWebStd.gx_label_edit( context, edtNDFormaPagoPlanDescripcion_Internalname, "NDForma Pago Plan Descripcion", A85NDFormaPagoPlanDescripcion, edtNDFormaPagoPlanDescripcion_Enabled, "") ;
@@ -103,10 +103,10 @@ namespace GeneXus.Programs {
          GxWebStd.gx_label_edit( context, edtNDContratanteCodIdentificador_Internalname, "NDContratante Cod Identificador", A95NDContratanteCodIdentificador, edtNDContratanteCodIdentificador_Enabled, "") ;
          GxWebStd.gx_label_edit( context, edtNDContratanteNombreCompleto_Internalname, "NDContratante Nombre Completo", A69NDContratanteNombreCompleto, edtNDContratanteNombreCompleto_Enabled, "") ;
          GxWebStd.gx_label_edit( context, edtNDPolizaNumero_Internalname, "NDPoliza Numero", A66NDPolizaNumero, edtNDPolizaNumero_Enabled, "") ;
-         GxWebStd.gx_label_edit( context, edtNDPolizaEndosoNumeros_Internalname, "NDPoliza Endoso Numeros", context.localUtil.Format( (decimal)(A67NDPolizaEndosoNumeros), "ZZZ9"), edtNDPolizaEndosoNumeros_Enabled, "numeric") ;
+         GxWebStd.gx_label_edit( context, edtNDPolizaEndosoNumeros_Internalname, "NDPoliza Endoso Numeros", context.localUtil.Format( A67NDPolizaEndosoNumeros, "ZZZ9"), edtNDPolizaEndosoNumeros_Enabled, "numeric") ;
          GxWebStd.gx_label_edit( context, edtNDPlanPagoMontoCLP_Internalname, "NDPlan Pago Monto CLP", context.localUtil.Format( A97NDPlanPagoMontoCLP, "ZZZ,ZZZ,ZZZ,ZZ9"), edtNDPlanPagoMontoCLP_Enabled, "decimal") ;
          GxWebStd.gx_label_edit( context, edtNDPlanPagoFechaEmision_Internalname, "NDPlan Pago Fecha Emision", context.localUtil.Format( A129NDPlanPagoFechaEmision, "99/99/9999"), edtNDPlanPagoFechaEmision_Enabled, "") ;
-         GxWebStd.gx_label_edit( context, edtNDDeudorId_Internalname, "NDDeudor Id", context.localUtil.Format( (decimal)(A130NDDeudorId), "ZZZZZZZZZ9"), edtNDDeudorId_Enabled, "numeric") ;
+         GxWebStd.gx_label_edit( context, edtNDDeudorId_Internalname, "NDDeudor Id", context.localUtil.Format( A130NDDeudorId, "ZZZZZZZZZ9"), edtNDDeudorId_Enabled, "numeric") ;
          GxWebStd.gx_label_checkbox( context, chkNDPreguntaFacturarA_Internalname, "NDPregunta Facturar A", A131NDPreguntaFacturarA, chkNDPreguntaFacturarA.Enabled) ;
          GxWebStd.gx_label_edit( context, edtNDPolizaParticipacion_Internalname, "NDPoliza Participacion", StringUtil.RTrim( A153NDPolizaParticipacion), edtNDPolizaParticipacion_Enabled, "") ;
          GxWebStd.gx_label_edit( context, edtNDPolizaParticipacionDes_Internalname, "NDPoliza Participacion Des", A154NDPolizaParticipacionDes, edtNDPolizaParticipacionDes_Enabled, "") ;
@@ -140,9 +140,9 @@ namespace GeneXus.Programs {
       protected void standaloneModal( )
       {
          bttBtn_delete_Enabled = (IsUpd( ) ? 1 : 0);
-         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
          bttBtn_enter_Enabled = (IsDsp( ) ? 0 : 1);
-         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
       }
 
       protected void disable_std_buttons_dsp( )

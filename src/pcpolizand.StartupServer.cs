@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
             Z68NDPlanPagoCuotas = (short)(context.localUtil.CToN( cgiGet( "Z68NDPlanPagoCuotas"), ",", "."));
             n68NDPlanPagoCuotas = ((0==A68NDPlanPagoCuotas) ? true : false);
             Z70NDPlanPagoMonto = context.localUtil.CToN( cgiGet( "Z70NDPlanPagoMonto"), ",", ".");
-            n70NDPlanPagoMonto = ((Convert.ToDecimal(0)==A70NDPlanPagoMonto) ? true : false);
+            n70NDPlanPagoMonto = ((0==A70NDPlanPagoMonto) ? true : false);
             Z72NDConsultaFechaHora = context.localUtil.CToT( cgiGet( "Z72NDConsultaFechaHora"), 0);
             n72NDConsultaFechaHora = ((DateTime.MinValue==A72NDConsultaFechaHora) ? true : false);
             Z73NDCorredorId = (long)(context.localUtil.CToN( cgiGet( "Z73NDCorredorId"), ",", "."));
@@ -48,11 +48,11 @@ namespace GeneXus.Programs {
             Z85NDFormaPagoPlanDescripcion = cgiGet( "Z85NDFormaPagoPlanDescripcion");
             n85NDFormaPagoPlanDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A85NDFormaPagoPlanDescripcion)) ? true : false);
             Z86NDPlanPagoTasaInteres = context.localUtil.CToN( cgiGet( "Z86NDPlanPagoTasaInteres"), ",", ".");
-            n86NDPlanPagoTasaInteres = ((Convert.ToDecimal(0)==A86NDPlanPagoTasaInteres) ? true : false);
+            n86NDPlanPagoTasaInteres = ((0==A86NDPlanPagoTasaInteres) ? true : false);
             Z87NDPlanPagoInteresTotal = context.localUtil.CToN( cgiGet( "Z87NDPlanPagoInteresTotal"), ",", ".");
-            n87NDPlanPagoInteresTotal = ((Convert.ToDecimal(0)==A87NDPlanPagoInteresTotal) ? true : false);
+            n87NDPlanPagoInteresTotal = ((0==A87NDPlanPagoInteresTotal) ? true : false);
             Z88NDPlanPagoMontoFinal = context.localUtil.CToN( cgiGet( "Z88NDPlanPagoMontoFinal"), ",", ".");
-            n88NDPlanPagoMontoFinal = ((Convert.ToDecimal(0)==A88NDPlanPagoMontoFinal) ? true : false);
+            n88NDPlanPagoMontoFinal = ((0==A88NDPlanPagoMontoFinal) ? true : false);
             Z89NDMonedaPlanPagoCodigo = cgiGet( "Z89NDMonedaPlanPagoCodigo");
             n89NDMonedaPlanPagoCodigo = (String.IsNullOrEmpty(StringUtil.RTrim( A89NDMonedaPlanPagoCodigo)) ? true : false);
             Z90NDMonedaPlanPagoDescripcion = cgiGet( "Z90NDMonedaPlanPagoDescripcion");
@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
             Z67NDPolizaEndosoNumeros = (short)(context.localUtil.CToN( cgiGet( "Z67NDPolizaEndosoNumeros"), ",", "."));
             n67NDPolizaEndosoNumeros = ((0==A67NDPolizaEndosoNumeros) ? true : false);
             Z97NDPlanPagoMontoCLP = context.localUtil.CToN( cgiGet( "Z97NDPlanPagoMontoCLP"), ",", ".");
-            n97NDPlanPagoMontoCLP = ((Convert.ToDecimal(0)==A97NDPlanPagoMontoCLP) ? true : false);
+            n97NDPlanPagoMontoCLP = ((0==A97NDPlanPagoMontoCLP) ? true : false);
             Z129NDPlanPagoFechaEmision = context.localUtil.CToD( cgiGet( "Z129NDPlanPagoFechaEmision"), 0);
             n129NDPlanPagoFechaEmision = ((DateTime.MinValue==A129NDPlanPagoFechaEmision) ? true : false);
             Z130NDDeudorId = (long)(context.localUtil.CToN( cgiGet( "Z130NDDeudorId"), ",", "."));
@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
             IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
             Gx_mode = cgiGet( "Mode");
             /* Read variables values. */
-            if ( ( context.localUtil.CToN( cgiGet(edtPCPolizaNDId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtPCPolizaNDId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtPCPolizaNDId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtPCPolizaNDId_Internalname), ",", ".") > 9999999999L) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PCPOLIZANDID");
                AnyError = 1;
@@ -99,18 +99,18 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A62PCPolizaNDId = 0;
-               AssignAttri("", false, "A62PCPolizaNDId", StringUtil.LTrimStr( (decimal)(A62PCPolizaNDId), 10, 0));
+               AssignAttri("", false, "A62PCPolizaNDId", StringUtil.LTrimStr( A62PCPolizaNDId, 10, 0));
             }
             else
             {
                A62PCPolizaNDId = (long)(context.localUtil.CToN( cgiGet(edtPCPolizaNDId_Internalname), ",", "."));
-               AssignAttri("", false, "A62PCPolizaNDId", StringUtil.LTrimStr( (decimal)(A62PCPolizaNDId), 10, 0));
+               AssignAttri("", false, "A62PCPolizaNDId", StringUtil.LTrimStr( A62PCPolizaNDId, 10, 0));
             }
             A63NDSesion = cgiGet( edtNDSesion_Internalname);
             n63NDSesion = false;
             AssignAttri("", false, "A63NDSesion", A63NDSesion);
             n63NDSesion = (String.IsNullOrEmpty(StringUtil.RTrim( A63NDSesion)) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoId_Internalname), ",", ".") > 9999999999L) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPLANPAGOID");
                AnyError = 1;
@@ -119,20 +119,20 @@ namespace GeneXus.Programs {
                wbErr = true;
                A64NDPlanPagoId = 0;
                n64NDPlanPagoId = false;
-               AssignAttri("", false, "A64NDPlanPagoId", StringUtil.LTrimStr( (decimal)(A64NDPlanPagoId), 10, 0));
+               AssignAttri("", false, "A64NDPlanPagoId", StringUtil.LTrimStr( A64NDPlanPagoId, 10, 0));
             }
             else
             {
                A64NDPlanPagoId = (long)(context.localUtil.CToN( cgiGet(edtNDPlanPagoId_Internalname), ",", "."));
                n64NDPlanPagoId = false;
-               AssignAttri("", false, "A64NDPlanPagoId", StringUtil.LTrimStr( (decimal)(A64NDPlanPagoId), 10, 0));
+               AssignAttri("", false, "A64NDPlanPagoId", StringUtil.LTrimStr( A64NDPlanPagoId, 10, 0));
             }
             n64NDPlanPagoId = ((0==A64NDPlanPagoId) ? true : false);
             A65NDPlanPagoDocumentadoFolio = cgiGet( edtNDPlanPagoDocumentadoFolio_Internalname);
             n65NDPlanPagoDocumentadoFolio = false;
             AssignAttri("", false, "A65NDPlanPagoDocumentadoFolio", A65NDPlanPagoDocumentadoFolio);
             n65NDPlanPagoDocumentadoFolio = (String.IsNullOrEmpty(StringUtil.RTrim( A65NDPlanPagoDocumentadoFolio)) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoCuotas_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoCuotas_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoCuotas_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoCuotas_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPLANPAGOCUOTAS");
                AnyError = 1;
@@ -141,16 +141,16 @@ namespace GeneXus.Programs {
                wbErr = true;
                A68NDPlanPagoCuotas = 0;
                n68NDPlanPagoCuotas = false;
-               AssignAttri("", false, "A68NDPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A68NDPlanPagoCuotas), 4, 0));
+               AssignAttri("", false, "A68NDPlanPagoCuotas", StringUtil.LTrimStr( A68NDPlanPagoCuotas, 4, 0));
             }
             else
             {
                A68NDPlanPagoCuotas = (short)(context.localUtil.CToN( cgiGet(edtNDPlanPagoCuotas_Internalname), ",", "."));
                n68NDPlanPagoCuotas = false;
-               AssignAttri("", false, "A68NDPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A68NDPlanPagoCuotas), 4, 0));
+               AssignAttri("", false, "A68NDPlanPagoCuotas", StringUtil.LTrimStr( A68NDPlanPagoCuotas, 4, 0));
             }
             n68NDPlanPagoCuotas = ((0==A68NDPlanPagoCuotas) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMonto_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMonto_Internalname), ",", ".") > Convert.ToDecimal( 999999999999.99 )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMonto_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMonto_Internalname), ",", ".") > 999999999999.99m) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPLANPAGOMONTO");
                AnyError = 1;
@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
                n70NDPlanPagoMonto = false;
                AssignAttri("", false, "A70NDPlanPagoMonto", StringUtil.LTrimStr( A70NDPlanPagoMonto, 15, 2));
             }
-            n70NDPlanPagoMonto = ((Convert.ToDecimal(0)==A70NDPlanPagoMonto) ? true : false);
+            n70NDPlanPagoMonto = ((0==A70NDPlanPagoMonto) ? true : false);
             if ( context.localUtil.VCDateTime( cgiGet(edtNDConsultaFechaHora_Internalname), 2, 0) == 0 )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_baddatetime", new   object[]  {"NDConsulta Fecha Hora"}), 1, "NDCONSULTAFECHAHORA");
@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
                GX_FocusControl = edtNDConsultaFechaHora_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               A72NDConsultaFechaHora = (DateTime)(DateTime.MinValue);
+               A72NDConsultaFechaHora = DateTime.MinValue;
                n72NDConsultaFechaHora = false;
                AssignAttri("", false, "A72NDConsultaFechaHora", context.localUtil.TToC( A72NDConsultaFechaHora, 10, 5, 0, 3, "/", ":", " "));
             }
@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "A72NDConsultaFechaHora", context.localUtil.TToC( A72NDConsultaFechaHora, 10, 5, 0, 3, "/", ":", " "));
             }
             n72NDConsultaFechaHora = ((DateTime.MinValue==A72NDConsultaFechaHora) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDCorredorId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDCorredorId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDCorredorId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDCorredorId_Internalname), ",", ".") > 9999999999L) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDCORREDORID");
                AnyError = 1;
@@ -195,16 +195,16 @@ namespace GeneXus.Programs {
                wbErr = true;
                A73NDCorredorId = 0;
                n73NDCorredorId = false;
-               AssignAttri("", false, "A73NDCorredorId", StringUtil.LTrimStr( (decimal)(A73NDCorredorId), 10, 0));
+               AssignAttri("", false, "A73NDCorredorId", StringUtil.LTrimStr( A73NDCorredorId, 10, 0));
             }
             else
             {
                A73NDCorredorId = (long)(context.localUtil.CToN( cgiGet(edtNDCorredorId_Internalname), ",", "."));
                n73NDCorredorId = false;
-               AssignAttri("", false, "A73NDCorredorId", StringUtil.LTrimStr( (decimal)(A73NDCorredorId), 10, 0));
+               AssignAttri("", false, "A73NDCorredorId", StringUtil.LTrimStr( A73NDCorredorId, 10, 0));
             }
             n73NDCorredorId = ((0==A73NDCorredorId) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoCantidadCuotas_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoCantidadCuotas_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoCantidadCuotas_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoCantidadCuotas_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPLANPAGOCANTIDADCUOTAS");
                AnyError = 1;
@@ -213,13 +213,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A80NDPlanPagoCantidadCuotas = 0;
                n80NDPlanPagoCantidadCuotas = false;
-               AssignAttri("", false, "A80NDPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A80NDPlanPagoCantidadCuotas), 4, 0));
+               AssignAttri("", false, "A80NDPlanPagoCantidadCuotas", StringUtil.LTrimStr( A80NDPlanPagoCantidadCuotas, 4, 0));
             }
             else
             {
                A80NDPlanPagoCantidadCuotas = (short)(context.localUtil.CToN( cgiGet(edtNDPlanPagoCantidadCuotas_Internalname), ",", "."));
                n80NDPlanPagoCantidadCuotas = false;
-               AssignAttri("", false, "A80NDPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A80NDPlanPagoCantidadCuotas), 4, 0));
+               AssignAttri("", false, "A80NDPlanPagoCantidadCuotas", StringUtil.LTrimStr( A80NDPlanPagoCantidadCuotas, 4, 0));
             }
             n80NDPlanPagoCantidadCuotas = ((0==A80NDPlanPagoCantidadCuotas) ? true : false);
             if ( context.localUtil.VCDate( cgiGet(edtNDPlanPagoFecha_Internalname), 2) == 0 )
@@ -240,7 +240,7 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "A81NDPlanPagoFecha", context.localUtil.Format(A81NDPlanPagoFecha, "99/99/99"));
             }
             n81NDPlanPagoFecha = ((DateTime.MinValue==A81NDPlanPagoFecha) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoDiaVencimientoMes_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoDiaVencimientoMes_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoDiaVencimientoMes_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoDiaVencimientoMes_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPLANPAGODIAVENCIMIENTOMES");
                AnyError = 1;
@@ -249,13 +249,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A82NDPlanPagoDiaVencimientoMes = 0;
                n82NDPlanPagoDiaVencimientoMes = false;
-               AssignAttri("", false, "A82NDPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A82NDPlanPagoDiaVencimientoMes), 4, 0));
+               AssignAttri("", false, "A82NDPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A82NDPlanPagoDiaVencimientoMes, 4, 0));
             }
             else
             {
                A82NDPlanPagoDiaVencimientoMes = (short)(context.localUtil.CToN( cgiGet(edtNDPlanPagoDiaVencimientoMes_Internalname), ",", "."));
                n82NDPlanPagoDiaVencimientoMes = false;
-               AssignAttri("", false, "A82NDPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A82NDPlanPagoDiaVencimientoMes), 4, 0));
+               AssignAttri("", false, "A82NDPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A82NDPlanPagoDiaVencimientoMes, 4, 0));
             }
             n82NDPlanPagoDiaVencimientoMes = ((0==A82NDPlanPagoDiaVencimientoMes) ? true : false);
             if ( context.localUtil.VCDate( cgiGet(edtNDPlanPagoPrimerVencimiento_Internalname), 2) == 0 )
@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
             n85NDFormaPagoPlanDescripcion = false;
             AssignAttri("", false, "A85NDFormaPagoPlanDescripcion", A85NDFormaPagoPlanDescripcion);
             n85NDFormaPagoPlanDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A85NDFormaPagoPlanDescripcion)) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoTasaInteres_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoTasaInteres_Internalname), ",", ".") > Convert.ToDecimal( 99.99 )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoTasaInteres_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoTasaInteres_Internalname), ",", ".") > 99.99m) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPLANPAGOTASAINTERES");
                AnyError = 1;
@@ -301,8 +301,8 @@ namespace GeneXus.Programs {
                n86NDPlanPagoTasaInteres = false;
                AssignAttri("", false, "A86NDPlanPagoTasaInteres", StringUtil.LTrimStr( A86NDPlanPagoTasaInteres, 5, 2));
             }
-            n86NDPlanPagoTasaInteres = ((Convert.ToDecimal(0)==A86NDPlanPagoTasaInteres) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoInteresTotal_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoInteresTotal_Internalname), ",", ".") > Convert.ToDecimal( 999999999999.99 )) )
+            n86NDPlanPagoTasaInteres = ((0==A86NDPlanPagoTasaInteres) ? true : false);
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoInteresTotal_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoInteresTotal_Internalname), ",", ".") > 999999999999.99m) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPLANPAGOINTERESTOTAL");
                AnyError = 1;
@@ -319,8 +319,8 @@ namespace GeneXus.Programs {
                n87NDPlanPagoInteresTotal = false;
                AssignAttri("", false, "A87NDPlanPagoInteresTotal", StringUtil.LTrimStr( A87NDPlanPagoInteresTotal, 15, 2));
             }
-            n87NDPlanPagoInteresTotal = ((Convert.ToDecimal(0)==A87NDPlanPagoInteresTotal) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMontoFinal_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMontoFinal_Internalname), ",", ".") > Convert.ToDecimal( 999999999999.99 )) )
+            n87NDPlanPagoInteresTotal = ((0==A87NDPlanPagoInteresTotal) ? true : false);
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMontoFinal_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMontoFinal_Internalname), ",", ".") > 999999999999.99m) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPLANPAGOMONTOFINAL");
                AnyError = 1;
@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
                n88NDPlanPagoMontoFinal = false;
                AssignAttri("", false, "A88NDPlanPagoMontoFinal", StringUtil.LTrimStr( A88NDPlanPagoMontoFinal, 15, 2));
             }
-            n88NDPlanPagoMontoFinal = ((Convert.ToDecimal(0)==A88NDPlanPagoMontoFinal) ? true : false);
+            n88NDPlanPagoMontoFinal = ((0==A88NDPlanPagoMontoFinal) ? true : false);
             A89NDMonedaPlanPagoCodigo = cgiGet( edtNDMonedaPlanPagoCodigo_Internalname);
             n89NDMonedaPlanPagoCodigo = false;
             AssignAttri("", false, "A89NDMonedaPlanPagoCodigo", A89NDMonedaPlanPagoCodigo);
@@ -402,7 +402,7 @@ namespace GeneXus.Programs {
             n66NDPolizaNumero = false;
             AssignAttri("", false, "A66NDPolizaNumero", A66NDPolizaNumero);
             n66NDPolizaNumero = (String.IsNullOrEmpty(StringUtil.RTrim( A66NDPolizaNumero)) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPolizaEndosoNumeros_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPolizaEndosoNumeros_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPolizaEndosoNumeros_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPolizaEndosoNumeros_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPOLIZAENDOSONUMEROS");
                AnyError = 1;
@@ -411,16 +411,16 @@ namespace GeneXus.Programs {
                wbErr = true;
                A67NDPolizaEndosoNumeros = 0;
                n67NDPolizaEndosoNumeros = false;
-               AssignAttri("", false, "A67NDPolizaEndosoNumeros", StringUtil.LTrimStr( (decimal)(A67NDPolizaEndosoNumeros), 4, 0));
+               AssignAttri("", false, "A67NDPolizaEndosoNumeros", StringUtil.LTrimStr( A67NDPolizaEndosoNumeros, 4, 0));
             }
             else
             {
                A67NDPolizaEndosoNumeros = (short)(context.localUtil.CToN( cgiGet(edtNDPolizaEndosoNumeros_Internalname), ",", "."));
                n67NDPolizaEndosoNumeros = false;
-               AssignAttri("", false, "A67NDPolizaEndosoNumeros", StringUtil.LTrimStr( (decimal)(A67NDPolizaEndosoNumeros), 4, 0));
+               AssignAttri("", false, "A67NDPolizaEndosoNumeros", StringUtil.LTrimStr( A67NDPolizaEndosoNumeros, 4, 0));
             }
             n67NDPolizaEndosoNumeros = ((0==A67NDPolizaEndosoNumeros) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMontoCLP_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMontoCLP_Internalname), ",", ".") > Convert.ToDecimal( 999999999999.99 )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMontoCLP_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDPlanPagoMontoCLP_Internalname), ",", ".") > 999999999999.99m) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDPLANPAGOMONTOCLP");
                AnyError = 1;
@@ -437,7 +437,7 @@ namespace GeneXus.Programs {
                n97NDPlanPagoMontoCLP = false;
                AssignAttri("", false, "A97NDPlanPagoMontoCLP", StringUtil.LTrimStr( A97NDPlanPagoMontoCLP, 15, 2));
             }
-            n97NDPlanPagoMontoCLP = ((Convert.ToDecimal(0)==A97NDPlanPagoMontoCLP) ? true : false);
+            n97NDPlanPagoMontoCLP = ((0==A97NDPlanPagoMontoCLP) ? true : false);
             if ( context.localUtil.VCDate( cgiGet(edtNDPlanPagoFechaEmision_Internalname), 2) == 0 )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"NDPlan Pago Fecha Emision"}), 1, "NDPLANPAGOFECHAEMISION");
@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "A129NDPlanPagoFechaEmision", context.localUtil.Format(A129NDPlanPagoFechaEmision, "99/99/9999"));
             }
             n129NDPlanPagoFechaEmision = ((DateTime.MinValue==A129NDPlanPagoFechaEmision) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet(edtNDDeudorId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet(edtNDDeudorId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( ( context.localUtil.CToN( cgiGet(edtNDDeudorId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet(edtNDDeudorId_Internalname), ",", ".") > 9999999999L) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "NDDEUDORID");
                AnyError = 1;
@@ -465,13 +465,13 @@ namespace GeneXus.Programs {
                wbErr = true;
                A130NDDeudorId = 0;
                n130NDDeudorId = false;
-               AssignAttri("", false, "A130NDDeudorId", StringUtil.LTrimStr( (decimal)(A130NDDeudorId), 10, 0));
+               AssignAttri("", false, "A130NDDeudorId", StringUtil.LTrimStr( A130NDDeudorId, 10, 0));
             }
             else
             {
                A130NDDeudorId = (long)(context.localUtil.CToN( cgiGet(edtNDDeudorId_Internalname), ",", "."));
                n130NDDeudorId = false;
-               AssignAttri("", false, "A130NDDeudorId", StringUtil.LTrimStr( (decimal)(A130NDDeudorId), 10, 0));
+               AssignAttri("", false, "A130NDDeudorId", StringUtil.LTrimStr( A130NDDeudorId, 10, 0));
             }
             n130NDDeudorId = ((0==A130NDDeudorId) ? true : false);
             A131NDPreguntaFacturarA = StringUtil.StrToBool( cgiGet( chkNDPreguntaFacturarA_Internalname));
@@ -503,7 +503,7 @@ namespace GeneXus.Programs {
                Gx_mode = "DSP";
                AssignAttri("", false, "Gx_mode", Gx_mode);
                A62PCPolizaNDId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-               AssignAttri("", false, "A62PCPolizaNDId", StringUtil.LTrimStr( (decimal)(A62PCPolizaNDId), 10, 0));
+               AssignAttri("", false, "A62PCPolizaNDId", StringUtil.LTrimStr( A62PCPolizaNDId, 10, 0));
                getEqualNoModal( ) ;
                Gx_mode = "DSP";
                AssignAttri("", false, "Gx_mode", Gx_mode);

@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
          pr_default.execute(0, new Object[] {});
          while ( pr_default.getStatus(0) != 101 )
          {
-            context.WriteHtmlTextNl( "<tr><td>"+StringUtil.LTrimStr( (decimal)(H00012_A62PCPolizaNDId[0]), 10, 0)+"</td><td>"+HttpUtility.HtmlEncode( H00012_A66NDPolizaNumero[0])+"</td><td>"+HttpUtility.HtmlEncode( H00012_A69NDContratanteNombreCompleto[0])+"</td><td><form method=\"post\" action=\"pcpolizand.aspx\"><input type=\"hidden\" name=\"PCPOLIZANDID\" value=\""+StringUtil.LTrimStr( (decimal)(H00012_A62PCPolizaNDId[0]), 10, 0)+"\"><input type=\"hidden\" name=\"Mode\" value=\"INS\"><button type=\"submit\" name=\"_EventName\" value=\"ELSCR.\">Select</button></form></td></tr>") ;
+            context.WriteHtmlTextNl( "<tr><td>"+StringUtil.LTrimStr( H00012_A62PCPolizaNDId[0], 10, 0)+"</td><td>"+HttpUtility.HtmlEncode( H00012_A66NDPolizaNumero[0])+"</td><td>"+HttpUtility.HtmlEncode( H00012_A69NDContratanteNombreCompleto[0])+"</td><td><form method=\"post\" action=\"pcpolizand.aspx\"><input type=\"hidden\" name=\"PCPOLIZANDID\" value=\""+StringUtil.LTrimStr( H00012_A62PCPolizaNDId[0], 10, 0)+"\"><input type=\"hidden\" name=\"Mode\" value=\"INS\"><button type=\"submit\" name=\"_EventName\" value=\"ELSCR.\">Select</button></form></td></tr>") ;
             pr_default.readNext(0);
          }
          pr_default.close(0);
