@@ -126,9 +126,7 @@ namespace GeneXus.Programs
       protected void GX7ASANDESTADO068( DateTime A93NDPlanPagoVigenciaDesde ,
                                         string A153NDPolizaParticipacion )
       {
-         GXt_char1 = A155NDEstado;
-         new prcobtenerestadoprima(context ).execute(  A93NDPlanPagoVigenciaDesde, A153NDPolizaParticipacion, out  GXt_char1) ;
-         A155NDEstado = GXt_char1;
+         new prcobtenerestadoprima(context ).execute(  A93NDPlanPagoVigenciaDesde, A153NDPolizaParticipacion, out  A155NDEstado) ;
          AssignAttri("", false, "A155NDEstado", A155NDEstado);
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
@@ -290,9 +288,7 @@ namespace GeneXus.Programs
       {
          n93NDPlanPagoVigenciaDesde = false;
          n153NDPolizaParticipacion = false;
-         GXt_char1 = A155NDEstado;
-         new prcobtenerestadoprima(context ).execute(  A93NDPlanPagoVigenciaDesde, A153NDPolizaParticipacion, out  GXt_char1) ;
-         A155NDEstado = GXt_char1;
+         new prcobtenerestadoprima(context ).execute(  A93NDPlanPagoVigenciaDesde, A153NDPolizaParticipacion, out  A155NDEstado) ;
          dynload_actions( ) ;
          AssignAttri("", false, "A155NDEstado", A155NDEstado);
       }

@@ -368,8 +368,6 @@ namespace GeneXus.Programs
 			ZZ153NDPolizaParticipacion = "";
 			ZZ154NDPolizaParticipacionDes = "";
 			ZZ155NDEstado = "";
-			// GXt_char1 is a working string reset to empty like the other text fields.
-			GXt_char1 = "";
 			// pr_sc3 and pr_sof are each built over the page's context with an empty Object[][].
 			// No fetch buffers are registered for either of them here.
 			pr_sc3 = new DataStoreProvider( context, new pcpolizand__sc3(), new Object[][]{});

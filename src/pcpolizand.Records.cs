@@ -170,9 +170,7 @@ namespace GeneXus.Programs {
 
       protected void CheckExtendedTable068( )
       {
-         GXt_char1 = A155NDEstado;
-         new prcobtenerestadoprima(context ).execute(  A93NDPlanPagoVigenciaDesde, A153NDPolizaParticipacion, out  GXt_char1) ;
-         A155NDEstado = GXt_char1;
+         new prcobtenerestadoprima(context ).execute(  A93NDPlanPagoVigenciaDesde, A153NDPolizaParticipacion, out  A155NDEstado) ;
          AssignAttri("", false, "A155NDEstado", A155NDEstado);
       }
 

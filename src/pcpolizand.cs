@@ -351,7 +351,6 @@ namespace GeneXus.Programs {
       /// copies are.
       /// </summary>
       protected string ZZ153NDPolizaParticipacion ;
-      protected string GXt_char1 ;
       /// <summary>
       /// DateTime columns, starting with the query date-time in its Z, A and ZZ forms. The
       /// remaining date columns follow in Z, then A, then ZZ order.
