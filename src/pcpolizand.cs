@@ -5,7 +5,7 @@
  * and name, and for most columns an n-prefixed bool flag. Arrays named T00062 through T000611 hold
  * the same columns as typed buffers, one array per column, with a bool array beside each column
  * that has a flag. Per-control fields keep the enabled state, visibility, internal name and click
- * script of every edit box, checkbox and button, while INITENV, the only method shown, checks
+ * script of every edit box, checkbox and button, while INITENV, the only method in this file, checks
  * GxWebError before returning.
  */
 using System;
@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
       protected int bttBtn_delete_Visible ;
       protected int bttBtn_delete_Enabled ;
       /// <summary>
-      /// An int index field whose use is not visible in the class members.
+      /// Loop index over the form's script sources in define_styles.
       /// </summary>
       protected int idxLst ;
       /// <summary>
@@ -447,7 +447,8 @@ namespace GeneXus.Programs {
       protected bool n130NDDeudorId ;
       protected bool n154NDPolizaParticipacionDes ;
       /// <summary>
-      /// A single bool flag named Gx_longc.
+      /// Set by CheckOptimisticConcurrency068 when a column of the row read again differs from its Z
+      /// value.
       /// </summary>
       protected bool Gx_longc ;
       /// <summary>
@@ -759,7 +760,7 @@ namespace GeneXus.Programs {
       #region GeneXus methods
 
       /// <summary>
-      /// Takes no arguments and returns nothing. The shown body performs only the GxWebError check.
+      /// Performs only the GxWebError check.
       /// </summary>
       protected void INITENV( )
       {
